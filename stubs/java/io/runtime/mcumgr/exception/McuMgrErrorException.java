@@ -1,0 +1,18 @@
+// Stand-in for the McuMgr library's McuMgrErrorException (the library cannot be had here): an
+// error the device answered with.
+package io.runtime.mcumgr.exception;
+
+import io.runtime.mcumgr.McuMgrErrorCode;
+
+public class McuMgrErrorException extends McuMgrException {
+    private final McuMgrErrorCode code;
+
+    public McuMgrErrorException(McuMgrErrorCode code, String message) {
+        super("Device answered " + code + ": " + message);
+        this.code = code;
+    }
+
+    public McuMgrErrorCode getCode() {
+        return code;
+    }
+}

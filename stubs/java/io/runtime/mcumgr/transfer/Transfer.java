@@ -1,0 +1,44 @@
+// Stand-in for the McuMgr library's transfers (the library cannot be had here): data moves in
+// chunks on a worker thread, and can be paused, resumed and cancelled between chunks.
+package io.runtime.mcumgr.transfer;
+
+public class Transfer implements TransferController {
+    public static final int CHUNK_SIZE = 128;
+    /** The time a chunk takes over the air. */
+    public static final long CHUNK_MILLIS = 2;
+
+    private boolean paused;
+    private boolean canceled;
+
+    @Override
+    public synchronized void pause() {
+        paused = true;
+    }
+
+    @Override
+    public synchronized void resume() {
+        paused = false;
+        notifyAll();
+    }
+
+    @Override
+    public synchronized void cancel() {
+        canceled = true;
+        notifyAll();
+    }
+
+    /** Waits while paused, and for the next chunk's air time; false once cancelled. */
+    public synchronized boolean proceed() {
+        try {
+            while (paused && !canceled) {
+                wait();
+            }
+            if (!canceled) {
+                wait(CHUNK_MILLIS);
+            }
+        } catch (InterruptedException e) {
+            canceled = true;
+        }
+        return !canceled;
+    }
+}
