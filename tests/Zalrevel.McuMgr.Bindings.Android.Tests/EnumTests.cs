@@ -1,18 +1,23 @@
-using Zalrevel.McuMgr.Bindings.Android;
+using System.Reflection;
 
 namespace Zalrevel.McuMgr.Bindings.Android.Tests;
 
 public class EnumTests
 {
-	[Fact]
-	public void AConstantValueOfAndValuesAgree ()
-	{
-		var uploading = EAndroidFirmwareInstallationState.Uploading;
+	public static TheoryData<Type> Enums () => new (typeof (ZipPackage).Assembly.GetTypes ().Where (t => t.IsSubclassOf (typeof (Java.Lang.Enum))));
 
-		Assert.Same (uploading, EAndroidFirmwareInstallationState.ValueOf ("UPLOADING"));
-		Assert.Contains (uploading, EAndroidFirmwareInstallationState.Values ());
-		Assert.Equal ("UPLOADING", uploading.ToString ());
-		Assert.NotSame (uploading, EAndroidFirmwareInstallationState.Testing);
+	[Theory]
+	[MemberData (nameof (Enums))]
+	public void EachConstantValueOfAndValuesAgree (Type type)
+	{
+		var values = (object[]) type.GetMethod ("Values")!.Invoke (null, null)!;
+		var constants = type.GetProperties (BindingFlags.Public | BindingFlags.Static).Select (p => p.GetValue (null)!).ToList ();
+
+		Assert.Equal (values.Length, constants.Count);
+		foreach (var constant in constants) {
+			Assert.Contains (constant, values);
+			Assert.Same (constant, type.GetMethod ("ValueOf")!.Invoke (null, new object? [] { constant.ToString () }));
+		}
 	}
 
 	[Fact]
