@@ -134,6 +134,12 @@ internal static unsafe class Jvm
 		throw new InvalidOperationException (text);
 	}
 
+	static T Checked<T> (T value)
+	{
+		Check ();
+		return value;
+	}
+
 	static IntPtr CheckNotNull (IntPtr value, string what)
 	{
 		Check ();
@@ -201,19 +207,9 @@ internal static unsafe class Jvm
 
 	internal static IntPtr GetObjectClass (IntPtr o) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (Env, 31)) (Env, o);
 
-	internal static IntPtr CallObjectMethod (IntPtr o, IntPtr method, JniArgumentValue* args)
-	{
-		var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, IntPtr>) Fn (Env, 36)) (Env, o, method, args);
-		Check ();
-		return r;
-	}
+	internal static IntPtr CallObjectMethod (IntPtr o, IntPtr method, JniArgumentValue* args) => Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, IntPtr>) Fn (Env, 36)) (Env, o, method, args));
 
-	internal static int CallIntMethod (IntPtr o, IntPtr method, JniArgumentValue* args)
-	{
-		var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, int>) Fn (Env, 51)) (Env, o, method, args);
-		Check ();
-		return r;
-	}
+	internal static int CallIntMethod (IntPtr o, IntPtr method, JniArgumentValue* args) => Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, int>) Fn (Env, 51)) (Env, o, method, args));
 
 	internal static void CallVoidMethod (IntPtr o, IntPtr method, JniArgumentValue* args)
 	{
@@ -221,12 +217,7 @@ internal static unsafe class Jvm
 		Check ();
 	}
 
-	internal static IntPtr CallNonvirtualObjectMethod (IntPtr o, IntPtr klass, IntPtr method, JniArgumentValue* args)
-	{
-		var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JniArgumentValue*, IntPtr>) Fn (Env, 66)) (Env, o, klass, method, args);
-		Check ();
-		return r;
-	}
+	internal static IntPtr CallNonvirtualObjectMethod (IntPtr o, IntPtr klass, IntPtr method, JniArgumentValue* args) => Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JniArgumentValue*, IntPtr>) Fn (Env, 66)) (Env, o, klass, method, args));
 
 	internal static void CallNonvirtualVoidMethod (IntPtr o, IntPtr klass, IntPtr method, JniArgumentValue* args)
 	{
@@ -234,33 +225,13 @@ internal static unsafe class Jvm
 		Check ();
 	}
 
-	internal static IntPtr GetObjectField (IntPtr o, IntPtr field)
-	{
-		var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) Fn (Env, 95)) (Env, o, field);
-		Check ();
-		return r;
-	}
+	internal static IntPtr GetObjectField (IntPtr o, IntPtr field) => Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) Fn (Env, 95)) (Env, o, field));
 
-	internal static IntPtr CallStaticObjectMethod (IntPtr klass, IntPtr method, JniArgumentValue* args)
-	{
-		var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, IntPtr>) Fn (Env, 116)) (Env, klass, method, args);
-		Check ();
-		return r;
-	}
+	internal static IntPtr CallStaticObjectMethod (IntPtr klass, IntPtr method, JniArgumentValue* args) => Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, IntPtr>) Fn (Env, 116)) (Env, klass, method, args));
 
-	internal static int CallStaticIntMethod (IntPtr klass, IntPtr method, JniArgumentValue* args)
-	{
-		var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, int>) Fn (Env, 131)) (Env, klass, method, args);
-		Check ();
-		return r;
-	}
+	internal static int CallStaticIntMethod (IntPtr klass, IntPtr method, JniArgumentValue* args) => Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, int>) Fn (Env, 131)) (Env, klass, method, args));
 
-	internal static IntPtr GetStaticObjectField (IntPtr klass, IntPtr field)
-	{
-		var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) Fn (Env, 145)) (Env, klass, field);
-		Check ();
-		return r;
-	}
+	internal static IntPtr GetStaticObjectField (IntPtr klass, IntPtr field) => Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) Fn (Env, 145)) (Env, klass, field));
 
 	internal static IntPtr NewString (string? value)
 	{
@@ -288,12 +259,7 @@ internal static unsafe class Jvm
 
 	internal static int GetArrayLength (IntPtr array) => ((delegate* unmanaged<IntPtr, IntPtr, int>) Fn (Env, 171)) (Env, array);
 
-	internal static IntPtr GetObjectArrayElement (IntPtr array, int index)
-	{
-		var r = ((delegate* unmanaged<IntPtr, IntPtr, int, IntPtr>) Fn (Env, 173)) (Env, array, index);
-		Check ();
-		return r;
-	}
+	internal static IntPtr GetObjectArrayElement (IntPtr array, int index) => Checked (((delegate* unmanaged<IntPtr, IntPtr, int, IntPtr>) Fn (Env, 173)) (Env, array, index));
 
 	internal static IntPtr NewByteArray (int length) => CheckNotNull (((delegate* unmanaged<IntPtr, int, IntPtr>) Fn (Env, 176)) (Env, length), "byte[]");
 

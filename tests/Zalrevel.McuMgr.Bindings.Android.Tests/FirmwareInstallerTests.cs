@@ -12,6 +12,7 @@ public class FirmwareInstallerTests
 		public readonly List<int> Progress = new ();
 		public string? FatalError;
 		public bool Cancelled;
+		public bool PauseOnFirstProgress;
 
 		public Installer (string address) : base (new Context (), new BluetoothDevice (address))
 		{
@@ -31,6 +32,8 @@ public class FirmwareInstallerTests
 		{
 			lock (Progress)
 				Progress.Add (progressPercentage);
+			if (PauseOnFirstProgress && Progress.Count == 1)
+				Pause ();
 		}
 
 		public override void FatalErrorOccurredAdvertisement (EAndroidFirmwareInstallationState state, EAndroidFirmwareInstallerFatalErrorType fatalErrorType, string? errorMessage)
@@ -40,8 +43,8 @@ public class FirmwareInstallerTests
 
 		public override void CancelledAdvertisement () => Cancelled = true;
 
-		public EAndroidFirmwareInstallationVerdict Install (byte[] data, int windowCapacity = 1) =>
-			BeginInstallation (data, EAndroidFirmwareInstallationMode.TestAndConfirm, false, 0, windowCapacity, 4);
+		public EAndroidFirmwareInstallationVerdict Install (byte[] data, int windowCapacity = 1, EAndroidFirmwareInstallationMode? mode = null) =>
+			BeginInstallation (data, mode ?? EAndroidFirmwareInstallationMode.TestAndConfirm, false, 0, windowCapacity, 4);
 	}
 
 	/// <summary>An MCUboot image: the header (magic, header size, image size) and the image bytes.</summary>
@@ -74,6 +77,47 @@ public class FirmwareInstallerTests
 		Assert.Same (EAndroidFirmwareInstallationVerdict.Success, installer.Install (image));
 		Wait.Until (() => installer.Done);
 		Assert.Equal (new [] { "IDLE", "VALIDATING", "COMPLETE" }, installer.States);
+	}
+
+	[Theory]
+	[InlineData ("TEST_ONLY", "UPLOADING,TESTING,RESETTING")]
+	[InlineData ("CONFIRM_ONLY", "UPLOADING,CONFIRMING,RESETTING")]
+	public void EachModeGoesThroughItsOwnStates (string mode, string states)
+	{
+		var installer = new Installer ("00:00:00:00:04:1" + mode.Length);
+
+		installer.Install (Image (1000, 9), mode: EAndroidFirmwareInstallationMode.ValueOf (mode));
+		Wait.Until (() => installer.Done);
+
+		Assert.Equal ($"IDLE,VALIDATING,{states},COMPLETE", string.Join (",", installer.States));
+	}
+
+	[Fact]
+	public void APausedInstallationWaitsForResumeThenCompletes ()
+	{
+		var installer = new Installer ("00:00:00:00:04:06") { PauseOnFirstProgress = true };
+
+		installer.Install (Image (3000, 2));
+		Wait.Until (() => installer.LastState == "PAUSED");
+		Thread.Sleep (200);
+		Assert.Single (installer.Progress);
+		installer.Resume ();
+
+		Wait.Until (() => installer.Done);
+		Assert.Equal (new [] { "IDLE", "VALIDATING", "UPLOADING", "PAUSED", "UPLOADING", "TESTING", "RESETTING", "CONFIRMING", "COMPLETE" }, installer.States);
+	}
+
+	[Fact]
+	public void AnImageIndexTheDeviceLacksFailsTheUpgradeWithTheDevicesAnswer ()
+	{
+		var installer = new Installer ("00:00:00:00:04:07");
+
+		Assert.Same (EAndroidFirmwareInstallationVerdict.Success, installer.Install (ZipPackageTests.Package (("extra.bin", 2, Image (100, 1)))));
+		Wait.Until (() => installer.Done);
+
+		Assert.Equal (new [] { "IDLE", "VALIDATING", "ERROR" }, installer.States);
+		Assert.StartsWith ("VALIDATING GENERIC: ", installer.FatalError);
+		Assert.Contains ("no image 2", installer.LastFatalErrorMessage);
 	}
 
 	[Fact]
