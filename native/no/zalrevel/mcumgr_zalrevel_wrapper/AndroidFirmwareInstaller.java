@@ -25,6 +25,7 @@ public class AndroidFirmwareInstaller {
     private volatile EAndroidFirmwareInstallationState state = EAndroidFirmwareInstallationState.NONE;
     private volatile String lastFatalErrorMessage = "";
     private long uploadStartTime;
+    private int lastBytesSent;
     private EAndroidFirmwareInstallationState pausedState;
 
     public AndroidFirmwareInstaller(Context context, BluetoothDevice bluetoothDevice) {
@@ -88,6 +89,7 @@ public class AndroidFirmwareInstaller {
                     break;
                 case UPLOAD:
                     uploadStartTime = System.currentTimeMillis();
+                    lastBytesSent = 0;
                     setState(EAndroidFirmwareInstallationState.UPLOADING);
                     break;
                 case TEST:
@@ -106,6 +108,11 @@ public class AndroidFirmwareInstaller {
 
         @Override
         public void onUploadProgressChanged(int bytesSent, int imageSize, long timestamp) {
+            if (bytesSent < lastBytesSent) {
+                // The next image of a package: its throughput is measured from its own start.
+                uploadStartTime = timestamp;
+            }
+            lastBytesSent = bytesSent;
             firmwareUploadProgressPercentageAndDataThroughputChangedAdvertisement(Paths.percentage(bytesSent, imageSize), Paths.throughput(bytesSent, uploadStartTime, timestamp));
         }
 

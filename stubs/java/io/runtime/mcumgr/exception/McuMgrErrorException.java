@@ -5,14 +5,7 @@ package io.runtime.mcumgr.exception;
 import io.runtime.mcumgr.McuMgrErrorCode;
 
 public class McuMgrErrorException extends McuMgrException {
-    private final McuMgrErrorCode code;
-
     public McuMgrErrorException(McuMgrErrorCode code, String message) {
         super("Device answered " + code + ": " + message);
-        this.code = code;
-    }
-
-    public McuMgrErrorCode getCode() {
-        return code;
     }
 }

@@ -5,7 +5,7 @@ package io.runtime.mcumgr.transfer;
 public class Transfer implements TransferController {
     public static final int CHUNK_SIZE = 128;
     /** The time a chunk takes over the air. */
-    public static final long CHUNK_MILLIS = 2;
+    private static final long CHUNK_MILLIS = 2;
 
     private boolean paused;
     private boolean canceled;
