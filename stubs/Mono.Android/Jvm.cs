@@ -191,8 +191,6 @@ internal static unsafe class Jvm
 
 	internal static IntPtr NewGlobalRef (IntPtr o) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (Env, 21)) (Env, o);
 
-	internal static void DeleteGlobalRef (IntPtr o) => ((delegate* unmanaged<IntPtr, IntPtr, void>) Fn (Env, 22)) (Env, o);
-
 	internal static void DeleteLocalRef (IntPtr o)
 	{
 		if (o != IntPtr.Zero)
