@@ -160,9 +160,7 @@ public class FirmwareUpgradeManager {
             }
             setState(State.SUCCESS);
             callback.onUpgradeCompleted();
-        } catch (Canceled e) {
-            callback.onUpgradeCanceled(state);
-        } catch (InterruptedException e) {
+        } catch (Canceled | InterruptedException e) {
             callback.onUpgradeCanceled(state);
         }
     }
