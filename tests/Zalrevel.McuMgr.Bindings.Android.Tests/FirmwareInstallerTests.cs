@@ -108,6 +108,21 @@ public class FirmwareInstallerTests
 	}
 
 	[Fact]
+	public void APauseRightAfterTheStartHoldsTheInstallationUntilResume ()
+	{
+		var installer = new Installer ("00:00:00:00:04:08");
+
+		installer.Install (Image (1000, 4));
+		installer.Pause ();
+		Thread.Sleep (200);
+		Assert.Equal (new [] { "IDLE", "VALIDATING", "PAUSED" }, installer.States);
+		installer.Resume ();
+
+		Wait.Until (() => installer.Done);
+		Assert.Equal ("COMPLETE", installer.LastState);
+	}
+
+	[Fact]
 	public void AnImageIndexTheDeviceLacksFailsTheUpgradeWithTheDevicesAnswer ()
 	{
 		var installer = new Installer ("00:00:00:00:04:07");

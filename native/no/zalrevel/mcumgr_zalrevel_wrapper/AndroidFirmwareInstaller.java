@@ -139,7 +139,7 @@ public class AndroidFirmwareInstaller {
         }
     }
 
-    public void pause() {
+    public synchronized void pause() {
         if (isBusy(state) && state != EAndroidFirmwareInstallationState.CANCELLING) {
             manager.pause();
             pausedState = state;
@@ -147,14 +147,14 @@ public class AndroidFirmwareInstaller {
         }
     }
 
-    public void resume() {
+    public synchronized void resume() {
         if (state == EAndroidFirmwareInstallationState.PAUSED) {
             setState(pausedState);
             manager.resume();
         }
     }
 
-    public void cancel() {
+    public synchronized void cancel() {
         if (isBusy(state) || state == EAndroidFirmwareInstallationState.PAUSED) {
             setState(EAndroidFirmwareInstallationState.CANCELLING);
             manager.cancel();

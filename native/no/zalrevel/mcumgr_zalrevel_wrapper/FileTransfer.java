@@ -49,21 +49,21 @@ abstract class FileTransfer<S extends Enum<S>> {
         controller = start.apply(transport);
     }
 
-    public void pause() {
+    public synchronized void pause() {
         if (state == transferring) {
             controller.pause();
             setState(paused);
         }
     }
 
-    public void resume() {
+    public synchronized void resume() {
         if (state == paused) {
             setState(transferring);
             controller.resume();
         }
     }
 
-    public void cancel() {
+    public synchronized void cancel() {
         if (state == transferring || state == paused) {
             setState(cancelling);
             controller.cancel();

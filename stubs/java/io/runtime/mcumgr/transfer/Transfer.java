@@ -27,14 +27,14 @@ public class Transfer implements TransferController {
         notifyAll();
     }
 
-    /** Waits while paused, and for the next chunk's air time; false once cancelled. */
+    /** Waits for the next chunk's air time, then while paused; false once cancelled. */
     public synchronized boolean proceed() {
         try {
-            while (paused && !canceled) {
-                wait();
-            }
             if (!canceled) {
                 wait(CHUNK_MILLIS);
+            }
+            while (paused && !canceled) {
+                wait();
             }
         } catch (InterruptedException e) {
             canceled = true;
