@@ -19,7 +19,15 @@ internal static unsafe class Jvm
 	/// <summary>Folder on the class path where the callable wrappers of managed subclasses are compiled.</summary>
 	internal static readonly string GeneratedClassesDirectory = Path.Combine (AppContext.BaseDirectory, "jcw-classes");
 
-	internal static string ClassPath { get; private set; } = "";
+	static string classPath = "";
+
+	/// <summary>The JVM's class path, known once the JVM is started (here, if it was not).</summary>
+	internal static string ClassPath {
+		get {
+			Start ();
+			return classPath;
+		}
+	}
 
 	/// <summary>The JNIEnv of the calling thread, which is attached on first use.</summary>
 	internal static IntPtr Env {
@@ -59,13 +67,13 @@ internal static unsafe class Jvm
 			var jars = Directory.GetFiles (AppContext.BaseDirectory, "*.jar").OrderBy (j => j).ToList ();
 			jars.Add ("/usr/share/java/com.android.json.jar");
 			jars.Add (GeneratedClassesDirectory);
-			ClassPath = string.Join (":", jars);
+			classPath = string.Join (":", jars);
 			var create = (delegate* unmanaged<IntPtr*, IntPtr*, JavaVMInitArgs*, int>) NativeLibrary.GetExport (NativeLibrary.Load (Path.Combine (JavaHome (), "lib/server/libjvm.so")), "JNI_CreateJavaVM");
 			int result = -1;
 			IntPtr created = IntPtr.Zero;
 			// The JVM is created on a thread of its own, not on the process's primordial thread.
 			var thread = new Thread (() => {
-				var option = new JavaVMOption { OptionString = Marshal.StringToCoTaskMemUTF8 ("-Djava.class.path=" + ClassPath) };
+				var option = new JavaVMOption { OptionString = Marshal.StringToCoTaskMemUTF8 ("-Djava.class.path=" + classPath) };
 				var args = new JavaVMInitArgs { Version = JniVersion18, NOptions = 1, Options = &option, IgnoreUnrecognized = 0 };
 				IntPtr e;
 				IntPtr v;
