@@ -52,7 +52,7 @@ namespace Zalrevel.McuMgr.Bindings.Android
             // A non-zero handle means a Java instance already exists for this object, as when Java
             // created it and the runtime then activated the managed peer. Creating another here
             // would leave two Java objects behind one wrapper.
-            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+            if (Handle != IntPtr.Zero)
                 return;
 
             try
@@ -60,8 +60,8 @@ namespace Zalrevel.McuMgr.Bindings.Android
                 JniArgumentValue* jniArgumentValueArray = stackalloc JniArgumentValue[2];
                 // A null argument reaches Java as a null reference. Whether the Java constructor
                 // accepts that is decided on the Java side.
-                jniArgumentValueArray[0] = new JniArgumentValue((object) context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-                jniArgumentValueArray[1] = new JniArgumentValue((object) bluetoothDevice == null ? IntPtr.Zero : ((global::Java.Lang.Object) bluetoothDevice).Handle);
+                jniArgumentValueArray[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
+                jniArgumentValueArray[1] = new JniArgumentValue(bluetoothDevice == null ? IntPtr.Zero : bluetoothDevice.Handle);
                 // Passing GetType() lets a managed subclass be created as its own Java class
                 // rather than as the bound class. The signature must match the constructor named
                 // in the Register attribute above.
@@ -71,15 +71,15 @@ namespace Zalrevel.McuMgr.Bindings.Android
                 // instead of creating a second wrapper. TransferLocalRef makes this object own the
                 // local reference from the JNI call, so it must not be deleted again here.
                 this.SetHandle(objectReference.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance("(Landroid/content/Context;Landroid/bluetooth/BluetoothDevice;)V", (global::Java.Interop.IJavaPeerable) this, jniArgumentValueArray);
+                _members.InstanceMethods.FinishCreateInstance("(Landroid/content/Context;Landroid/bluetooth/BluetoothDevice;)V", this, jniArgumentValueArray);
             }
             finally
             {
                 // Only raw handles were passed to Java, so the wrappers are kept reachable until
                 // the call returns. Otherwise a collection during the call could release the Java
                 // references they hold.
-                GC.KeepAlive((object) context);
-                GC.KeepAlive((object) bluetoothDevice);
+                GC.KeepAlive(context);
+                GC.KeepAlive(bluetoothDevice);
             }
         }
 
@@ -129,18 +129,18 @@ namespace Zalrevel.McuMgr.Bindings.Android
 
         private static IntPtr n_BeginUpload_Ljava_lang_String_arrayB(IntPtr jnienv, IntPtr native__this, IntPtr native_remoteFilePath, IntPtr native_data)
         {
-            AndroidFileUploader androidFileUploader = Java.Lang.Object.GetObject<AndroidFileUploader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string str = JNIEnv.GetString(native_remoteFilePath, JniHandleOwnership.DoNotTransfer);
-            byte[] numArray = (byte[]) JNIEnv.GetArray(native_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
+            var __this = Java.Lang.Object.GetObject<AndroidFileUploader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string remoteFilePath = JNIEnv.GetString(native_remoteFilePath, JniHandleOwnership.DoNotTransfer);
+            byte[] data = (byte[]) JNIEnv.GetArray(native_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
             // The verdict from the override goes back to Java as a new local reference, which Java
             // releases when the native frame returns. A null verdict becomes a null reference.
-            IntPtr local = JNIEnv.ToLocalJniHandle((global::Android.Runtime.IJavaObject) androidFileUploader.BeginUpload(str, numArray));
+            IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.BeginUpload(remoteFilePath, data));
             // GetArray gave the override a managed copy, so any bytes it changed are written back
             // into the Java array before returning. Without this step the Java caller would never
             // see those changes.
-            if (numArray != null)
-                JNIEnv.CopyArray(numArray, native_data);
-            return local;
+            if (data != null)
+                JNIEnv.CopyArray(data, native_data);
+            return __ret;
         }
 #pragma warning restore 0169
 
@@ -154,13 +154,13 @@ namespace Zalrevel.McuMgr.Bindings.Android
         {
             // Both values are copied into new Java objects held as local references. The finally
             // block frees them after the call, even when the call throws.
-            IntPtr rv1 = JNIEnv.NewString(remoteFilePath);
-            IntPtr rv2 = JNIEnv.NewArray(data);
+            IntPtr native_remoteFilePath = JNIEnv.NewString(remoteFilePath);
+            IntPtr native_data = JNIEnv.NewArray(data);
             try
             {
                 JniArgumentValue* jniArgumentValueArray = stackalloc JniArgumentValue[2];
-                jniArgumentValueArray[0] = new JniArgumentValue(rv1);
-                jniArgumentValueArray[1] = new JniArgumentValue(rv2);
+                jniArgumentValueArray[0] = new JniArgumentValue(native_remoteFilePath);
+                jniArgumentValueArray[1] = new JniArgumentValue(native_data);
                 JniObjectReference objectReference = _members.InstanceMethods.InvokeVirtualObjectMethod("beginUpload.(Ljava/lang/String;[B)Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileUploaderVerdict;", this, jniArgumentValueArray);
                 // The wrapper takes ownership of the returned local reference. A null reference
                 // gives a null verdict.
@@ -168,16 +168,16 @@ namespace Zalrevel.McuMgr.Bindings.Android
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(rv1);
+                JNIEnv.DeleteLocalRef(native_remoteFilePath);
                 // Java may have changed the array it received, so its contents are copied back
                 // into data and the local reference is then released. Both steps happen only when
                 // a managed array was passed in.
                 if (data != null)
                 {
-                    JNIEnv.CopyArray(rv2, data);
-                    JNIEnv.DeleteLocalRef(rv2);
+                    JNIEnv.CopyArray(native_data, data);
+                    JNIEnv.DeleteLocalRef(native_data);
                 }
-                GC.KeepAlive((object) data);
+                GC.KeepAlive(data);
             }
         }
 
@@ -285,10 +285,10 @@ namespace Zalrevel.McuMgr.Bindings.Android
         /// </summary>
         private static void n_FatalErrorOccurredAdvertisement_Ljava_lang_String_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_remoteFilePath, IntPtr native_errorMessage)
         {
-            AndroidFileUploader androidFileUploader = Java.Lang.Object.GetObject<AndroidFileUploader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string str1 = JNIEnv.GetString(native_remoteFilePath, JniHandleOwnership.DoNotTransfer);
-            string str2 = JNIEnv.GetString(native_errorMessage, JniHandleOwnership.DoNotTransfer);
-            androidFileUploader.FatalErrorOccurredAdvertisement(str1, str2);
+            var __this = Java.Lang.Object.GetObject<AndroidFileUploader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string remoteFilePath = JNIEnv.GetString(native_remoteFilePath, JniHandleOwnership.DoNotTransfer);
+            string errorMessage = JNIEnv.GetString(native_errorMessage, JniHandleOwnership.DoNotTransfer);
+            __this.FatalErrorOccurredAdvertisement(remoteFilePath, errorMessage);
         }
 #pragma warning restore 0169
 
@@ -297,19 +297,19 @@ namespace Zalrevel.McuMgr.Bindings.Android
         {
             // Each string is copied into a new Java string, and both are freed in the finally
             // block. A null string is sent to Java as a null reference.
-            IntPtr rv1 = JNIEnv.NewString(remoteFilePath);
-            IntPtr rv2 = JNIEnv.NewString(errorMessage);
+            IntPtr native_remoteFilePath = JNIEnv.NewString(remoteFilePath);
+            IntPtr native_errorMessage = JNIEnv.NewString(errorMessage);
             try
             {
                 JniArgumentValue* jniArgumentValueArray = stackalloc JniArgumentValue[2];
-                jniArgumentValueArray[0] = new JniArgumentValue(rv1);
-                jniArgumentValueArray[1] = new JniArgumentValue(rv2);
+                jniArgumentValueArray[0] = new JniArgumentValue(native_remoteFilePath);
+                jniArgumentValueArray[1] = new JniArgumentValue(native_errorMessage);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("fatalErrorOccurredAdvertisement.(Ljava/lang/String;Ljava/lang/String;)V", this, jniArgumentValueArray);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(rv1);
-                JNIEnv.DeleteLocalRef(rv2);
+                JNIEnv.DeleteLocalRef(native_remoteFilePath);
+                JNIEnv.DeleteLocalRef(native_errorMessage);
             }
         }
 
@@ -352,12 +352,12 @@ namespace Zalrevel.McuMgr.Bindings.Android
 
         private static void n_LogMessageAdvertisement_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_remoteFilePath, IntPtr native_message, IntPtr native_category, IntPtr native_level)
         {
-            AndroidFileUploader androidFileUploader = Java.Lang.Object.GetObject<AndroidFileUploader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string str1 = JNIEnv.GetString(native_remoteFilePath, JniHandleOwnership.DoNotTransfer);
-            string str2 = JNIEnv.GetString(native_message, JniHandleOwnership.DoNotTransfer);
-            string str3 = JNIEnv.GetString(native_category, JniHandleOwnership.DoNotTransfer);
-            string str4 = JNIEnv.GetString(native_level, JniHandleOwnership.DoNotTransfer);
-            androidFileUploader.LogMessageAdvertisement(str1, str2, str3, str4);
+            var __this = Java.Lang.Object.GetObject<AndroidFileUploader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string remoteFilePath = JNIEnv.GetString(native_remoteFilePath, JniHandleOwnership.DoNotTransfer);
+            string message = JNIEnv.GetString(native_message, JniHandleOwnership.DoNotTransfer);
+            string category = JNIEnv.GetString(native_category, JniHandleOwnership.DoNotTransfer);
+            string level = JNIEnv.GetString(native_level, JniHandleOwnership.DoNotTransfer);
+            __this.LogMessageAdvertisement(remoteFilePath, message, category, level);
         }
 #pragma warning restore 0169
 
@@ -366,25 +366,25 @@ namespace Zalrevel.McuMgr.Bindings.Android
         {
             // All four strings are copied before the call and freed afterwards, even when the call
             // throws.
-            IntPtr rv1 = JNIEnv.NewString(remoteFilePath);
-            IntPtr rv2 = JNIEnv.NewString(message);
-            IntPtr rv3 = JNIEnv.NewString(category);
-            IntPtr rv4 = JNIEnv.NewString(level);
+            IntPtr native_remoteFilePath = JNIEnv.NewString(remoteFilePath);
+            IntPtr native_message = JNIEnv.NewString(message);
+            IntPtr native_category = JNIEnv.NewString(category);
+            IntPtr native_level = JNIEnv.NewString(level);
             try
             {
                 JniArgumentValue* jniArgumentValueArray = stackalloc JniArgumentValue[4];
-                jniArgumentValueArray[0] = new JniArgumentValue(rv1);
-                jniArgumentValueArray[1] = new JniArgumentValue(rv2);
-                jniArgumentValueArray[2] = new JniArgumentValue(rv3);
-                jniArgumentValueArray[3] = new JniArgumentValue(rv4);
+                jniArgumentValueArray[0] = new JniArgumentValue(native_remoteFilePath);
+                jniArgumentValueArray[1] = new JniArgumentValue(native_message);
+                jniArgumentValueArray[2] = new JniArgumentValue(native_category);
+                jniArgumentValueArray[3] = new JniArgumentValue(native_level);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("logMessageAdvertisement.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", this, jniArgumentValueArray);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(rv1);
-                JNIEnv.DeleteLocalRef(rv2);
-                JNIEnv.DeleteLocalRef(rv3);
-                JNIEnv.DeleteLocalRef(rv4);
+                JNIEnv.DeleteLocalRef(native_remoteFilePath);
+                JNIEnv.DeleteLocalRef(native_message);
+                JNIEnv.DeleteLocalRef(native_category);
+                JNIEnv.DeleteLocalRef(native_level);
             }
         }
 
@@ -441,36 +441,36 @@ namespace Zalrevel.McuMgr.Bindings.Android
 
         private static void n_StateChangedAdvertisement_Ljava_lang_String_Lno_zalrevel_mcumgr_zalrevel_wrapper_EAndroidFileUploaderState_Lno_zalrevel_mcumgr_zalrevel_wrapper_EAndroidFileUploaderState_(IntPtr jnienv, IntPtr native__this, IntPtr native_remoteFilePath, IntPtr native_oldState, IntPtr native_newState)
         {
-            AndroidFileUploader androidFileUploader = Java.Lang.Object.GetObject<AndroidFileUploader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string str = JNIEnv.GetString(native_remoteFilePath, JniHandleOwnership.DoNotTransfer);
+            var __this = Java.Lang.Object.GetObject<AndroidFileUploader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string remoteFilePath = JNIEnv.GetString(native_remoteFilePath, JniHandleOwnership.DoNotTransfer);
             // The state objects are wrapped without taking ownership, and Java keeps its own
             // references.
-            EAndroidFileUploaderState androidFileUploaderState1 = Java.Lang.Object.GetObject<EAndroidFileUploaderState>(native_oldState, JniHandleOwnership.DoNotTransfer);
-            EAndroidFileUploaderState androidFileUploaderState2 = Java.Lang.Object.GetObject<EAndroidFileUploaderState>(native_newState, JniHandleOwnership.DoNotTransfer);
-            androidFileUploader.StateChangedAdvertisement(str, androidFileUploaderState1, androidFileUploaderState2);
+            EAndroidFileUploaderState oldState = Java.Lang.Object.GetObject<EAndroidFileUploaderState>(native_oldState, JniHandleOwnership.DoNotTransfer);
+            EAndroidFileUploaderState newState = Java.Lang.Object.GetObject<EAndroidFileUploaderState>(native_newState, JniHandleOwnership.DoNotTransfer);
+            __this.StateChangedAdvertisement(remoteFilePath, oldState, newState);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("stateChangedAdvertisement", "(Ljava/lang/String;Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileUploaderState;Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileUploaderState;)V", "GetStateChangedAdvertisement_Ljava_lang_String_Lno_zalrevel_mcumgr_zalrevel_wrapper_EAndroidFileUploaderState_Lno_zalrevel_mcumgr_zalrevel_wrapper_EAndroidFileUploaderState_Handler")]
         public virtual unsafe void StateChangedAdvertisement(string remoteFilePath, EAndroidFileUploaderState oldState, EAndroidFileUploaderState newState)
         {
-            IntPtr rv = JNIEnv.NewString(remoteFilePath);
+            IntPtr native_remoteFilePath = JNIEnv.NewString(remoteFilePath);
             try
             {
                 JniArgumentValue* jniArgumentValueArray = stackalloc JniArgumentValue[3];
-                jniArgumentValueArray[0] = new JniArgumentValue(rv);
+                jniArgumentValueArray[0] = new JniArgumentValue(native_remoteFilePath);
                 // A null state is sent to Java as a null reference.
-                jniArgumentValueArray[1] = new JniArgumentValue((object) oldState == null ? IntPtr.Zero : ((global::Java.Lang.Object) oldState).Handle);
-                jniArgumentValueArray[2] = new JniArgumentValue((object) newState == null ? IntPtr.Zero : ((global::Java.Lang.Object) newState).Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("stateChangedAdvertisement.(Ljava/lang/String;Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileUploaderState;Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileUploaderState;)V", (global::Java.Interop.IJavaPeerable) this, jniArgumentValueArray);
+                jniArgumentValueArray[1] = new JniArgumentValue(oldState == null ? IntPtr.Zero : oldState.Handle);
+                jniArgumentValueArray[2] = new JniArgumentValue(newState == null ? IntPtr.Zero : newState.Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("stateChangedAdvertisement.(Ljava/lang/String;Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileUploaderState;Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileUploaderState;)V", this, jniArgumentValueArray);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(rv);
+                JNIEnv.DeleteLocalRef(native_remoteFilePath);
                 // The states were passed as raw handles, so their wrappers must stay reachable
                 // until Java has returned.
-                GC.KeepAlive((object) oldState);
-                GC.KeepAlive((object) newState);
+                GC.KeepAlive(oldState);
+                GC.KeepAlive(newState);
             }
         }
 
@@ -485,25 +485,25 @@ namespace Zalrevel.McuMgr.Bindings.Android
 
         private static void n_UploadCompletedAdvertisement_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_remoteFilePath)
         {
-            AndroidFileUploader androidFileUploader = Java.Lang.Object.GetObject<AndroidFileUploader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string str = JNIEnv.GetString(native_remoteFilePath, JniHandleOwnership.DoNotTransfer);
-            androidFileUploader.UploadCompletedAdvertisement(str);
+            var __this = Java.Lang.Object.GetObject<AndroidFileUploader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string remoteFilePath = JNIEnv.GetString(native_remoteFilePath, JniHandleOwnership.DoNotTransfer);
+            __this.UploadCompletedAdvertisement(remoteFilePath);
         }
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("uploadCompletedAdvertisement", "(Ljava/lang/String;)V", "GetUploadCompletedAdvertisement_Ljava_lang_String_Handler")]
         public virtual unsafe void UploadCompletedAdvertisement(string remoteFilePath)
         {
-            IntPtr rv = JNIEnv.NewString(remoteFilePath);
+            IntPtr native_remoteFilePath = JNIEnv.NewString(remoteFilePath);
             try
             {
                 JniArgumentValue* jniArgumentValueArray = stackalloc JniArgumentValue[1];
-                jniArgumentValueArray[0] = new JniArgumentValue(rv);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("uploadCompletedAdvertisement.(Ljava/lang/String;)V", (global::Java.Interop.IJavaPeerable) this, jniArgumentValueArray);
+                jniArgumentValueArray[0] = new JniArgumentValue(native_remoteFilePath);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("uploadCompletedAdvertisement.(Ljava/lang/String;)V", this, jniArgumentValueArray);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(rv);
+                JNIEnv.DeleteLocalRef(native_remoteFilePath);
             }
         }
 
