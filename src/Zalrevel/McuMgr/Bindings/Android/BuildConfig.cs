@@ -56,8 +56,8 @@ namespace Zalrevel.McuMgr.Bindings.Android
         return;
       // The handle is set before FinishCreateInstance runs the "()V" constructor, so the peer is
       // already registered while Java constructs the object.
-      this.SetHandle(BuildConfig._members.InstanceMethods.StartCreateInstance("()V", this.GetType(), (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
-      BuildConfig._members.InstanceMethods.FinishCreateInstance("()V", (IJavaPeerable) this, (JniArgumentValue*) null);
+      this.SetHandle(BuildConfig._members.InstanceMethods.StartCreateInstance("()V", this.GetType(), null).Handle, JniHandleOwnership.TransferLocalRef);
+      BuildConfig._members.InstanceMethods.FinishCreateInstance("()V", this, null);
     }
   }
 }

@@ -69,16 +69,16 @@ namespace Zalrevel.McuMgr.Bindings.Android
     public static unsafe EAndroidDeviceResetterState ValueOf(string? name)
     {
       // The Java string is a local reference. The finally block frees it even when valueOf throws.
-      IntPtr num = JNIEnv.NewString(name);
+      IntPtr native_name = JNIEnv.NewString(name);
       try
       {
         JniArgumentValue* args = stackalloc JniArgumentValue[1];
-        args[0] = new JniArgumentValue(num);
+        args[0] = new JniArgumentValue(native_name);
         return Object.GetObject<EAndroidDeviceResetterState>(EAndroidDeviceResetterState._members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidDeviceResetterState;", args).Handle, JniHandleOwnership.TransferLocalRef);
       }
       finally
       {
-        JNIEnv.DeleteLocalRef(num);
+        JNIEnv.DeleteLocalRef(native_name);
       }
     }
 
@@ -87,6 +87,6 @@ namespace Zalrevel.McuMgr.Bindings.Android
     /// properties here.
     /// </summary>
     [Register("values", "()[Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidDeviceResetterState;", "")]
-    public static unsafe EAndroidDeviceResetterState?[]? Values() => (EAndroidDeviceResetterState[]) JNIEnv.GetArray(EAndroidDeviceResetterState._members.StaticMethods.InvokeObjectMethod("values.()[Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidDeviceResetterState;", (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef, typeof (EAndroidDeviceResetterState));
+    public static unsafe EAndroidDeviceResetterState?[]? Values() => (EAndroidDeviceResetterState[]) JNIEnv.GetArray(EAndroidDeviceResetterState._members.StaticMethods.InvokeObjectMethod("values.()[Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidDeviceResetterState;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (EAndroidDeviceResetterState));
   }
 }

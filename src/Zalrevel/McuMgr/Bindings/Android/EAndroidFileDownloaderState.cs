@@ -77,19 +77,19 @@ namespace Zalrevel.McuMgr.Bindings.Android
     [Register("valueOf", "(Ljava/lang/String;)Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileDownloaderState;", "")]
     public static unsafe EAndroidFileDownloaderState ValueOf(string? name)
     {
-      IntPtr num = JNIEnv.NewString(name);
+      IntPtr native_name = JNIEnv.NewString(name);
       try
       {
         // One argument slot on the stack, valid only for this call.
         JniArgumentValue* args = stackalloc JniArgumentValue[1];
-        args[0] = new JniArgumentValue(num);
+        args[0] = new JniArgumentValue(native_name);
         return Object.GetObject<EAndroidFileDownloaderState>(EAndroidFileDownloaderState._members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileDownloaderState;", args).Handle, JniHandleOwnership.TransferLocalRef);
       }
       finally
       {
         // Freed in finally, so the string's local reference is released on both the normal and the
         // throwing path.
-        JNIEnv.DeleteLocalRef(num);
+        JNIEnv.DeleteLocalRef(native_name);
       }
     }
 
@@ -97,6 +97,6 @@ namespace Zalrevel.McuMgr.Bindings.Android
     /// Each call builds a new managed array from the Java one, in Java declaration order.
     /// </summary>
     [Register("values", "()[Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileDownloaderState;", "")]
-    public static unsafe EAndroidFileDownloaderState?[]? Values() => (EAndroidFileDownloaderState[]) JNIEnv.GetArray(EAndroidFileDownloaderState._members.StaticMethods.InvokeObjectMethod("values.()[Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileDownloaderState;", (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef, typeof (EAndroidFileDownloaderState));
+    public static unsafe EAndroidFileDownloaderState?[]? Values() => (EAndroidFileDownloaderState[]) JNIEnv.GetArray(EAndroidFileDownloaderState._members.StaticMethods.InvokeObjectMethod("values.()[Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileDownloaderState;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (EAndroidFileDownloaderState));
   }
 }

@@ -62,16 +62,16 @@ namespace Zalrevel.McuMgr.Bindings.Android
     public static unsafe EAndroidFileDownloaderVerdict ValueOf(string? name)
     {
       // The local reference is freed in finally, so it does not leak when valueOf throws.
-      IntPtr num = JNIEnv.NewString(name);
+      IntPtr native_name = JNIEnv.NewString(name);
       try
       {
         JniArgumentValue* args = stackalloc JniArgumentValue[1];
-        args[0] = new JniArgumentValue(num);
+        args[0] = new JniArgumentValue(native_name);
         return Object.GetObject<EAndroidFileDownloaderVerdict>(EAndroidFileDownloaderVerdict._members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileDownloaderVerdict;", args).Handle, JniHandleOwnership.TransferLocalRef);
       }
       finally
       {
-        JNIEnv.DeleteLocalRef(num);
+        JNIEnv.DeleteLocalRef(native_name);
       }
     }
 
@@ -80,6 +80,6 @@ namespace Zalrevel.McuMgr.Bindings.Android
     /// the order of the properties here.
     /// </summary>
     [Register("values", "()[Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileDownloaderVerdict;", "")]
-    public static unsafe EAndroidFileDownloaderVerdict?[]? Values() => (EAndroidFileDownloaderVerdict[]) JNIEnv.GetArray(EAndroidFileDownloaderVerdict._members.StaticMethods.InvokeObjectMethod("values.()[Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileDownloaderVerdict;", (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef, typeof (EAndroidFileDownloaderVerdict));
+    public static unsafe EAndroidFileDownloaderVerdict?[]? Values() => (EAndroidFileDownloaderVerdict[]) JNIEnv.GetArray(EAndroidFileDownloaderVerdict._members.StaticMethods.InvokeObjectMethod("values.()[Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileDownloaderVerdict;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (EAndroidFileDownloaderVerdict));
   }
 }

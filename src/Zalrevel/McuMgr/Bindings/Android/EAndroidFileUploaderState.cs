@@ -81,18 +81,18 @@ namespace Zalrevel.McuMgr.Bindings.Android
     [Register("valueOf", "(Ljava/lang/String;)Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileUploaderState;", "")]
     public static unsafe EAndroidFileUploaderState ValueOf(string? name)
     {
-      IntPtr num = JNIEnv.NewString(name);
+      IntPtr native_name = JNIEnv.NewString(name);
       try
       {
         // A single stack slot holds the string argument for the duration of the call.
         JniArgumentValue* args = stackalloc JniArgumentValue[1];
-        args[0] = new JniArgumentValue(num);
+        args[0] = new JniArgumentValue(native_name);
         return Object.GetObject<EAndroidFileUploaderState>(EAndroidFileUploaderState._members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileUploaderState;", args).Handle, JniHandleOwnership.TransferLocalRef);
       }
       finally
       {
         // Released in finally, so a throwing valueOf does not leak the string's local reference.
-        JNIEnv.DeleteLocalRef(num);
+        JNIEnv.DeleteLocalRef(native_name);
       }
     }
 
@@ -101,6 +101,6 @@ namespace Zalrevel.McuMgr.Bindings.Android
     /// array.
     /// </summary>
     [Register("values", "()[Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileUploaderState;", "")]
-    public static unsafe EAndroidFileUploaderState?[]? Values() => (EAndroidFileUploaderState[]) JNIEnv.GetArray(EAndroidFileUploaderState._members.StaticMethods.InvokeObjectMethod("values.()[Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileUploaderState;", (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef, typeof (EAndroidFileUploaderState));
+    public static unsafe EAndroidFileUploaderState?[]? Values() => (EAndroidFileUploaderState[]) JNIEnv.GetArray(EAndroidFileUploaderState._members.StaticMethods.InvokeObjectMethod("values.()[Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileUploaderState;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (EAndroidFileUploaderState));
   }
 }
