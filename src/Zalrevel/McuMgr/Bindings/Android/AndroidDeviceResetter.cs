@@ -62,8 +62,8 @@ public class AndroidDeviceResetter : global::Java.Lang.Object
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[2];
 			// A null context reaches the Java constructor as a null reference, and the same holds
 			// for the device.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-			__args [1] = new global::Java.Interop.JniArgumentValue ((bluetoothDevice == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bluetoothDevice).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
+			__args [1] = new global::Java.Interop.JniArgumentValue ((bluetoothDevice == null) ? IntPtr.Zero : bluetoothDevice.Handle);
 			// Passing GetType() lets a managed subclass be created as its own Java type rather
 			// than as this class.
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/bluetooth/BluetoothDevice;)V", GetType (), __args);
@@ -326,8 +326,8 @@ public class AndroidDeviceResetter : global::Java.Lang.Object
 		try {
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 			// A null state reaches Java as a null reference.
-			__args [0] = new global::Java.Interop.JniArgumentValue ((oldState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) oldState).Handle);
-			__args [1] = new global::Java.Interop.JniArgumentValue ((currentState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) currentState).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue ((oldState == null) ? IntPtr.Zero : oldState.Handle);
+			__args [1] = new global::Java.Interop.JniArgumentValue ((currentState == null) ? IntPtr.Zero : currentState.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		} finally {
 			// Keeps both state objects reachable until the Java call ends, since __args holds only

@@ -502,18 +502,18 @@ namespace Zalrevel.McuMgr.Bindings.Android
 			// A non-zero handle here means the object is being built for a Java instance that
 			// already exists and already holds this peer. Creating a second Java instance would
 			// orphan it.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (this.Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "(Landroid/content/Context;Landroid/bluetooth/BluetoothDevice;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-				__args [1] = new JniArgumentValue ((bluetoothDevice == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bluetoothDevice).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
+				__args [1] = new JniArgumentValue ((bluetoothDevice == null) ? IntPtr.Zero : bluetoothDevice.Handle);
 				// The runtime type is passed so that a managed subclass gets a Java instance of
 				// its own callable wrapper class rather than of the base Java class. Only then do
 				// Java calls to overridden methods reach the managed overrides.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				// The handle must be set before FinishCreateInstance runs the Java constructor.
 				// That constructor may already call overridable methods, and their entry points
 				// look this object up by its handle. Swapping the two steps would leave those
@@ -541,8 +541,8 @@ namespace Zalrevel.McuMgr.Bindings.Android
 				__args [0] = new JniArgumentValue (native_resource);
 				// The wrappers' own handles are passed, not new references, so nothing is deleted
 				// for them. The KeepAlive calls below keep those handles valid for the whole call.
-				__args [1] = new JniArgumentValue ((oldState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) oldState).Handle);
-				__args [2] = new JniArgumentValue ((newState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) newState).Handle);
+				__args [1] = new JniArgumentValue ((oldState == null) ? IntPtr.Zero : oldState.Handle);
+				__args [2] = new JniArgumentValue ((newState == null) ? IntPtr.Zero : newState.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_resource);
@@ -560,8 +560,8 @@ namespace Zalrevel.McuMgr.Bindings.Android
 			const string __id = "stateChangedAdvertisement.(Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileDownloaderState;Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFileDownloaderState;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((oldState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) oldState).Handle);
-				__args [1] = new JniArgumentValue ((newState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) newState).Handle);
+				__args [0] = new JniArgumentValue ((oldState == null) ? IntPtr.Zero : oldState.Handle);
+				__args [1] = new JniArgumentValue ((newState == null) ? IntPtr.Zero : newState.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (oldState);

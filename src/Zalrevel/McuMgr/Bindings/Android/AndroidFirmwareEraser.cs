@@ -67,7 +67,7 @@ namespace Zalrevel.McuMgr.Bindings.Android
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[2];
                 // A null context or device is passed to the Java constructor as a null reference.
-                args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((Java.Lang.Object) context).Handle);
+                args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
                 args[1] = new JniArgumentValue(bluetoothDevice == null ? IntPtr.Zero : bluetoothDevice.Handle);
 
                 // GetType() lets a managed subclass be created as its own Java wrapper class
@@ -269,8 +269,8 @@ namespace Zalrevel.McuMgr.Bindings.Android
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[2];
                 // A null state is passed to Java as a null reference.
-                args[0] = new JniArgumentValue(oldState == null ? IntPtr.Zero : ((Java.Lang.Object) oldState).Handle);
-                args[1] = new JniArgumentValue(currentState == null ? IntPtr.Zero : ((Java.Lang.Object) currentState).Handle);
+                args[0] = new JniArgumentValue(oldState == null ? IntPtr.Zero : oldState.Handle);
+                args[1] = new JniArgumentValue(currentState == null ? IntPtr.Zero : currentState.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("stateChangedAdvertisement.(Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFirmwareEraserState;Lno/zalrevel/mcumgr_zalrevel_wrapper/EAndroidFirmwareEraserState;)V", this, args);
             }
             finally

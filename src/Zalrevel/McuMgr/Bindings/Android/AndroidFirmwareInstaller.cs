@@ -63,19 +63,19 @@ namespace Zalrevel.McuMgr.Bindings.Android {
 			// When the runtime creates this managed peer for a Java object that already exists,
 			// the handle is set before this body runs. Creating a second Java instance here would
 			// replace that handle and leave the Java object unbound.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (this.Handle != IntPtr.Zero)
 				return;
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null context or device is passed to the Java constructor as a Java null.
 				// Whether that is accepted is up to the Java side.
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-				__args [1] = new JniArgumentValue (bluetoothDevice == null ? IntPtr.Zero : ((global::Java.Lang.Object) bluetoothDevice).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
+				__args [1] = new JniArgumentValue (bluetoothDevice == null ? IntPtr.Zero : bluetoothDevice.Handle);
 				// Passing the runtime type lets a managed subclass get its own generated Java
 				// class rather than this base class, so Java calls into its overrides reach the
 				// managed code.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				// The handle has to be set before FinishCreateInstance, because the Java
 				// constructor runs on this object. TransferLocalRef hands the local reference to
 				// this peer, which keeps its own reference and releases the local one.
@@ -177,7 +177,7 @@ namespace Zalrevel.McuMgr.Bindings.Android {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [6];
 				__args [0] = new JniArgumentValue (native_data);
 				// A null mode is sent to Java as null and is not checked here.
-				__args [1] = new JniArgumentValue (mode == null ? IntPtr.Zero : ((global::Java.Lang.Object) mode).Handle);
+				__args [1] = new JniArgumentValue (mode == null ? IntPtr.Zero : mode.Handle);
 				__args [2] = new JniArgumentValue (eraseSettings);
 				__args [3] = new JniArgumentValue (estimatedSwapTimeInMilliseconds);
 				__args [4] = new JniArgumentValue (windowCapacity);
@@ -334,7 +334,7 @@ namespace Zalrevel.McuMgr.Bindings.Android {
 			IntPtr native_errorMessage = JNIEnv.NewString (errorMessage);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (fatalErrorType == null ? IntPtr.Zero : ((global::Java.Lang.Object) fatalErrorType).Handle);
+				__args [0] = new JniArgumentValue (fatalErrorType == null ? IntPtr.Zero : fatalErrorType.Handle);
 				__args [1] = new JniArgumentValue (native_errorMessage);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -378,8 +378,8 @@ namespace Zalrevel.McuMgr.Bindings.Android {
 			IntPtr native_errorMessage = JNIEnv.NewString (errorMessage);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (state == null ? IntPtr.Zero : ((global::Java.Lang.Object) state).Handle);
-				__args [1] = new JniArgumentValue (fatalErrorType == null ? IntPtr.Zero : ((global::Java.Lang.Object) fatalErrorType).Handle);
+				__args [0] = new JniArgumentValue (state == null ? IntPtr.Zero : state.Handle);
+				__args [1] = new JniArgumentValue (fatalErrorType == null ? IntPtr.Zero : fatalErrorType.Handle);
 				__args [2] = new JniArgumentValue (native_errorMessage);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -566,8 +566,8 @@ namespace Zalrevel.McuMgr.Bindings.Android {
 			// are created; both state wrappers must outlive the JNI call.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (oldState == null ? IntPtr.Zero : ((global::Java.Lang.Object) oldState).Handle);
-				__args [1] = new JniArgumentValue (currentState == null ? IntPtr.Zero : ((global::Java.Lang.Object) currentState).Handle);
+				__args [0] = new JniArgumentValue (oldState == null ? IntPtr.Zero : oldState.Handle);
+				__args [1] = new JniArgumentValue (currentState == null ? IntPtr.Zero : currentState.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (oldState);
